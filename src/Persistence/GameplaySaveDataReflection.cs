@@ -1,0 +1,260 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace DRASANEX.Sims4.Persistence {
+
+  /// <summary>Holder for reflection information generated from GameplaySaveData.proto</summary>
+  public static class GameplaySaveDataReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for GameplaySaveData.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      // The getter returns the shared FileDescriptor instance that the static constructor built.
+      // Callers receive that same object on every call, and it serves as the entry point for
+      // reflection over every message declared in this schema.
+      get { return descriptor; }
+    }
+    /// <summary>
+    /// This field is assigned only in the static constructor, and nothing else in the class writes
+    /// to it afterwards.
+    /// </summary>
+    private static pbr::FileDescriptor descriptor;
+
+    /// <summary>
+    /// The CLR runs this static constructor exactly once, before the first access to any static
+    /// member of the class. Reading Descriptor therefore always observes the fully built
+    /// descriptor.
+    /// </summary>
+    static GameplaySaveDataReflection() {
+      // The Base64 text is one serialized descriptor that was split into fixed-width chunks only
+      // to keep lines short. string.Concat rejoins the chunks before decoding, so the break points
+      // carry no meaning.
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChZHYW1lcGxheVNhdmVEYXRhLnByb3RvEhRFQS5TaW1zNC5QZXJzaXN0ZW5j",
+            "ZRoRUmVzb3VyY2VLZXkucHJvdG8aGVNpbU9iamVjdEF0dHJpYnV0ZXMucHJv",
+            "dG8aDERpYWxvZy5wcm90bxoKTWF0aC5wcm90byJ4Cg9ab25lQmVkSW5mb0Rh",
+            "dGESEAoIbnVtX2JlZHMYASABKA0SGAoQZG91YmxlX2JlZF9leGlzdBgCIAEo",
+            "CBIVCg1raWRfYmVkX2V4aXN0GAMgASgIEiIKGmFsdGVybmF0aXZlX3NsZWVw",
+            "aW5nX3Nwb3RzGAQgASgNIsMEChBHYW1lcGxheVpvbmVEYXRhEhEKCWdhbWVf",
+            "dGltZRgBIAEoBBIYChBjbG9ja19zcGVlZF9tb2RlGAIgASgNEj8KD3NpdHVh",
+            "dGlvbnNfZGF0YRgDIAEoCzImLkVBLlNpbXM0LlBlcnNpc3RlbmNlLkFsbFNp",
+            "dHVhdGlvbkRhdGESMwoKdmVudWVfZGF0YRgEIAEoCzIfLkVBLlNpbXM0LlBl",
+            "cnNpc3RlbmNlLlZlbnVlRGF0YRIjChthY3RpdmVfaG91c2Vob2xkX2lkX29u",
+            "X3NhdmUYBSABKAYSJgoebG90X293bmVyX2hvdXNlaG9sZF9pZF9vbl9zYXZl",
+            "GAYgASgGEh0KFXZlbnVlX3R5cGVfaWRfb25fc2F2ZRgHIAEoBhI8Cg1iZWRf",
+            "aW5mb19kYXRhGAggASgLMiUuRUEuU2ltczQuUGVyc2lzdGVuY2UuWm9uZUJl",
+            "ZEluZm9EYXRhEkwKEWNvbW1vZGl0eV90cmFja2VyGAkgASgLMjEuRUEuU2lt",
+            "czQuUGVyc2lzdGVuY2UuUGVyc2lzdGFibGVDb21tb2RpdHlUcmFja2VyEk4K",
+            "EnN0YXRpc3RpY3NfdHJhY2tlchgKIAEoCzIyLkVBLlNpbXM0LlBlcnNpc3Rl",
+            "bmNlLlBlcnNpc3RhYmxlU3RhdGlzdGljc1RyYWNrZXISRAoNc2tpbGxfdHJh",
+            "Y2tlchgLIAEoCzItLkVBLlNpbXM0LlBlcnNpc3RlbmNlLlBlcnNpc3RhYmxl",
+            "U2tpbGxUcmFja2VyItwFChVHYW1lcGxheUhvdXNlaG9sZERhdGESFgoOY2hl",
+            "YXRzX2VuYWJsZWQYASABKAgSGgoSb3duZWRfb2JqZWN0X2NvdW50GAIgASgN",
+            "EkMKE3NlcnZpY2VfbnBjX3JlY29yZHMYAyADKAsyJi5FQS5TaW1zNC5QZXJz",
+            "aXN0ZW5jZS5TZXJ2aWNlTnBjUmVjb3JkEiAKFGRlbGlucXVlbnRfdXRpbGl0",
+            "aWVzGAQgAygNQgIQARIYChBjYW5fZGVsaXZlcl9iaWxsGAUgASgIEhwKFGN1",
+            "cnJlbnRfcGF5bWVudF9vd2VkGAYgASgEEhIKCmJpbGxfdGltZXIYByABKAQS",
+            "FQoNc2h1dG9mZl90aW1lchgIIAEoBBIVCg13YXJuaW5nX3RpbWVyGAkgASgE",
+            "EkcKFWFkZGl0aW9uYWxfYmlsbF9jb3N0cxgKIAMoCzIoLkVBLlNpbXM0LlBl",
+            "cnNpc3RlbmNlLkFkZGl0aW9uYWxCaWxsQ29zdBI9Cg9jb2xsZWN0aW9uX2Rh",
+            "dGEYCyADKAsyJC5FQS5TaW1zNC5QZXJzaXN0ZW5jZS5Db2xsZWN0aW9uRGF0",
+            "YRIkChxwdXRfYmlsbF9pbl9oaWRkZW5faW52ZW50b3J5GAwgASgIEiAKGGJp",
+            "bGxhYmxlX2hvdXNlaG9sZF92YWx1ZRgNIAEoBBJUCh9oaWdoZXN0X2Vhcm5l",
+            "ZF9zaXR1YXRpb25fbWVkYWxzGA4gAygLMisuRUEuU2ltczQuUGVyc2lzdGVu",
+            "Y2UuU2l0dWF0aW9uRWFybmVkTWVkYWxzEh0KEWJ1aWxkX2J1eV91bmxvY2tz",
+            "GA8gAygEQgIQARInChlzaXR1YXRpb25fc2NvcmluZ19lbmFibGVkGBAgASgI",
+            "OgR0cnVlEkAKFWJ1aWxkX2J1eV91bmxvY2tfbGlzdBgRIAEoCzIhLkVBLlNp",
+            "bXM0Lk5ldHdvcmsuUmVzb3VyY2VLZXlMaXN0IjwKFVNpdHVhdGlvbkVhcm5l",
+            "ZE1lZGFscxIUCgxzaXR1YXRpb25faWQYASABKAYSDQoFbWVkYWwYAiABKA0i",
+            "QwoOQ29sbGVjdGlvbkRhdGESGgoSY29sbGVjdGlibGVfZGVmX2lkGAEgAigE",
+            "EhUKDWNvbGxlY3Rpb25faWQYAiACKAQi6wEKEFNlcnZpY2VOcGNSZWNvcmQS",
+            "FAoMc2VydmljZV90eXBlGAEgASgEEh0KEXByZWZlcnJlZF9zaW1faWRzGAIg",
+            "AygGQgIQARIZCg1maXJlZF9zaW1faWRzGAMgAygGQgIQARINCgVoaXJlZBgE",
+            "IAEoCBIhChl0aW1lX2xhc3Rfc3RhcnRlZF9zZXJ2aWNlGAUgASgEEhEKCXJl",
+            "Y3VycmluZxgGIAEoCBIiChp0aW1lX2xhc3RfZmluaXNoZWRfc2VydmljZRgH",
+            "IAEoBBIeChZ1c2VyX3NwZWNpZmllZF9kYXRhX2lkGAggASgEIjcKEkFkZGl0",
+            "aW9uYWxCaWxsQ29zdBITCgtiaWxsX3NvdXJjZRgBIAEoDRIMCgRjb3N0GAIg",
+            "ASgEIq8CChRHYW1lcGxheVNhdmVTbG90RGF0YRIXCg93b3JsZF9nYW1lX3Rp",
+            "bWUYASABKAQSRgoVdHJhdmVsX3NpdHVhdGlvbl9zZWVkGAIgASgLMicuRUEu",
+            "U2ltczQuUGVyc2lzdGVuY2UuU2l0dWF0aW9uU2VlZERhdGESPQoLY2FtZXJh",
+            "X2RhdGEYAyABKAsyKC5FQS5TaW1zNC5QZXJzaXN0ZW5jZS5HYW1lcGxheUNh",
+            "bWVyYURhdGESIAoRaXNfcGhvbmVfc2lsZW5jZWQYBCABKAg6BWZhbHNlEhsK",
+            "E2NhcmVlcl9jaG9pY2VzX3NlZWQYBSABKAYSOAopZW5hYmxlX2F1dG9nZW5l",
+            "cmF0aW9uX3NhbWVfc2V4X3ByZWZlcmVuY2UYBiABKAg6BWZhbHNlIssBChJH",
+            "YW1lcGxheUNhbWVyYURhdGESEQoJdGFyZ2V0X2lkGAEgASgGEjIKD3Rhcmdl",
+            "dF9wb3NpdGlvbhgCIAEoCzIZLkVBLlNpbXM0Lk5ldHdvcmsuVmVjdG9yMxIy",
+            "Cg9jYW1lcmFfcG9zaXRpb24YAyABKAsyGS5FQS5TaW1zNC5OZXR3b3JrLlZl",
+            "Y3RvcjMSEwoLZm9sbG93X21vZGUYBCABKAgSDwoHem9uZV9pZBgFIAEoBhIU",
+            "Cgxob3VzZWhvbGRfaWQYBiABKAYi4QEKGEdhbWVwbGF5TmVpZ2hib3Job29k",
+            "RGF0YRJsChRucGNfcG9wdWxhdGlvbl9zdGF0ZRgBIAEoDjJBLkVBLlNpbXM0",
+            "LlBlcnNpc3RlbmNlLkdhbWVwbGF5TmVpZ2hib3Job29kRGF0YS5OcGNQb3B1",
+            "bGF0aW9uU3RhdGU6C05PVF9TVEFSVEVEIlcKEk5wY1BvcHVsYXRpb25TdGF0",
+            "ZRIPCgtOT1RfU1RBUlRFRBAAEgsKB1NUQVJURUQQARIUChBESUFMT0dfRElT",
+            "UExBWUVEEAISDQoJQ09NUExFVEVEEAMi3QEKE0dhbWVwbGF5QWNjb3VudERh",
+            "dGESRwoQYWNoaWV2ZW1lbnRfZGF0YRgBIAEoCzItLkVBLlNpbXM0LlBlcnNp",
+            "c3RlbmNlLkFjY291bnRFdmVudERhdGFUcmFja2VyEj8KEGdhbWVwbGF5X29w",
+            "dGlvbnMYAiABKAsyJS5FQS5TaW1zNC5QZXJzaXN0ZW5jZS5HYW1lcGxheU9w",
+            "dGlvbnMSPAoRZ2FtZV9ub3RpZmljYXRpb24YCCADKAsyIS5FQS5TaW1zNC5O",
+            "ZXR3b3JrLlVpRGlhbG9nTWVzc2FnZSKSAQoXQWNjb3VudEV2ZW50RGF0YVRy",
+            "YWNrZXISIAoUbWlsZXN0b25lc19jb21wbGV0ZWQYASADKA1CAhABEiAKFG9i",
+            "amVjdGl2ZXNfY29tcGxldGVkGAIgAygNQgIQARIzCgRkYXRhGAMgASgLMiUu",
+            "RUEuU2ltczQuUGVyc2lzdGVuY2UuRXZlbnREYXRhT2JqZWN0IsUFCg9HYW1l",
+            "cGxheU9wdGlvbnMSUQoOYXV0b25vbXlfbGV2ZWwYASABKA4yMy5FQS5TaW1z",
+            "NC5QZXJzaXN0ZW5jZS5HYW1lcGxheU9wdGlvbnMuQXV0b25vbXlMZXZlbDoE",
+            "RlVMTBIrCh1zZWxlY3RlZF9zaW1fYXV0b25vbXlfZW5hYmxlZBgCIAEoCDoE",
+            "dHJ1ZRJQCg1zaW1fbGlmZV9zcGFuGAMgASgOMjEuRUEuU2ltczQuUGVyc2lz",
+            "dGVuY2UuR2FtZXBsYXlPcHRpb25zLlNpbUxpZmVTcGFuOgZOT1JNQUwSGwoN",
+            "YWdpbmdfZW5hYmxlZBgEIAEoCDoEdHJ1ZRIdCg9sZXNzb25zX2VuYWJsZWQY",
+            "BSABKAg6BHRydWUSKAoadHV0b3JpYWxfc2l0dWF0aW9uX2VuYWJsZWQYBiAB",
+            "KAg6BHRydWUSHAoNcmVzZXRfbGVzc29ucxgHIAEoCDoFZmFsc2USUQoLYWxs",
+            "b3dfYWdpbmcYCCABKA4yMy5FQS5TaW1zNC5QZXJzaXN0ZW5jZS5HYW1lcGxh",
+            "eU9wdGlvbnMuU2ltQWdlRW5hYmxlZDoHRU5BQkxFRBIkChZ1bnBsYXllZF9h",
+            "Z2luZ19lbmFibGVkGAkgASgIOgR0cnVlEiQKFm5wY19wb3B1bGF0aW9uX2Vu",
+            "YWJsZWQYCiABKAg6BHRydWUiSgoNQXV0b25vbXlMZXZlbBIHCgNPRkYQABIL",
+            "CgdMSU1JVEVEEAESCgoGTUVESVVNEAISCAoERlVMTBADEg0KCVVOREVGSU5F",
+            "RBAEIi4KC1NpbUxpZmVTcGFuEgkKBVNIT1JUEAASCgoGTk9STUFMEAESCAoE",
+            "TE9ORxACIkEKDVNpbUFnZUVuYWJsZWQSDAoIRElTQUJMRUQQABILCgdFTkFC",
+            "TEVEEAESFQoRRk9SX0FDVElWRV9GQU1JTFkQAiKEAQoRU2l0dWF0aW9uR29h",
+            "bERhdGESFAoMZ29hbF90eXBlX2lkGAEgAigGEhAKCGFjdG9yX2lkGAIgASgG",
+            "Eg0KBWNvdW50GAMgASgNEhEKCWNvbXBsZXRlZBgEIAEoCBIQCghjaGFpbl9p",
+            "ZBgFIAEoBhITCgtjdXN0b21fZGF0YRgGIAEoDCJuChZTaXR1YXRpb25Hb2Fs",
+            "Q2hhaW5EYXRhEiEKGXN0YXJ0aW5nX2dvYWxfc2V0X3R5cGVfaWQYASABKAYS",
+            "HwoXY2hvc2VuX2dvYWxfc2V0X3R5cGVfaWQYAiABKAYSEAoIY2hhaW5faWQY",
+            "AyABKAYiigIKGFNpdHVhdGlvbkdvYWxUcmFja2VyRGF0YRIZChFoYXNfb2Zm",
+            "ZXJlZF9nb2FscxgBIAEoCBIbChNpbmhlcml0ZWRfdGFyZ2V0X2lkGAIgASgG",
+            "EjwKBmNoYWlucxgDIAMoCzIsLkVBLlNpbXM0LlBlcnNpc3RlbmNlLlNpdHVh",
+            "dGlvbkdvYWxDaGFpbkRhdGESPAoLbWlub3JfZ29hbHMYBCADKAsyJy5FQS5T",
+            "aW1zNC5QZXJzaXN0ZW5jZS5TaXR1YXRpb25Hb2FsRGF0YRI6CgltYWluX2dv",
+            "YWwYBSABKAsyJy5FQS5TaW1zNC5QZXJzaXN0ZW5jZS5TaXR1YXRpb25Hb2Fs",
+            "RGF0YSKBAgoXU2l0dWF0aW9uQXNzaWdubWVudERhdGESDgoGc2ltX2lkGAEg",
+            "AigGEhMKC2pvYl90eXBlX2lkGAIgAigGEg8KB3B1cnBvc2UYAyABKA0SGgoS",
+            "cm9sZV9zdGF0ZV90eXBlX2lkGAQgASgGEhcKD3NwYXduaW5nX29wdGlvbhgF",
+            "IAEoDRIYChByZXF1ZXN0X3ByaW9yaXR5GAYgASgNEh4KFmV4cGVjdGF0aW9u",
+            "X3ByZWZlcmVuY2UYByABKAgSHAoUYWNjZXB0X2FsdGVybmF0ZV9zaW0YCCAB",
+            "KAgSIwobY29tbW9uX2JsYWNrbGlzdF9jYXRlZ29yaWVzGAkgASgNIlAKG1Np",
+            "dHVhdGlvblNpbXBsZVNlZWRsaW5nRGF0YRITCgtwaGFzZV9pbmRleBgBIAEo",
+            "DRIcChRyZW1haW5pbmdfcGhhc2VfdGltZRgCIAEoAiJYChxTaXR1YXRpb25D",
+            "b21wbGV4U2VlZGxpbmdEYXRhEh0KFXNpdHVhdGlvbl9jdXN0b21fZGF0YRgB",
+            "IAEoDBIZChFzdGF0ZV9jdXN0b21fZGF0YRgCIAEoDCJzChhTaXR1YXRpb25K",
+            "b2JBbmRSb2xlU3RhdGUSEwoLam9iX3R5cGVfaWQYASACKAYSGgoScm9sZV9z",
+            "dGF0ZV90eXBlX2lkGAIgAigGEiYKHmVtb3Rpb25hbF9sb290X2FjdGlvbnNf",
+            "dHlwZV9pZBgDIAEoBiK7BQoRU2l0dWF0aW9uU2VlZERhdGESGQoRc2l0dWF0",
+            "aW9uX3R5cGVfaWQYASACKAYSFAoMc2l0dWF0aW9uX2lkGAIgAigGEhQKDHNl",
+            "ZWRfcHVycG9zZRgDIAEoDRITCgtpbnZpdGVfb25seRgEIAEoCBITCgtob3N0",
+            "X3NpbV9pZBgFIAEoBhJCCgthc3NpZ25tZW50cxgGIAMoCzItLkVBLlNpbXM0",
+            "LlBlcnNpc3RlbmNlLlNpdHVhdGlvbkFzc2lnbm1lbnREYXRhEhMKC3VzZXJf",
+            "ZmFjaW5nGAcgASgIEhAKCGR1cmF0aW9uGAggASgCEg8KB3pvbmVfaWQYCSAB",
+            "KAYSTAoUam9ic19hbmRfcm9sZV9zdGF0ZXMYCiADKAsyLi5FQS5TaW1zNC5Q",
+            "ZXJzaXN0ZW5jZS5TaXR1YXRpb25Kb2JBbmRSb2xlU3RhdGUSEwoLY3JlYXRl",
+            "X3RpbWUYCyABKAQSDQoFc2NvcmUYDCABKAISRgoLc2ltcGxlX2RhdGEYDSAB",
+            "KAsyMS5FQS5TaW1zNC5QZXJzaXN0ZW5jZS5TaXR1YXRpb25TaW1wbGVTZWVk",
+            "bGluZ0RhdGESSAoMY29tcGxleF9kYXRhGA4gASgLMjIuRUEuU2ltczQuUGVy",
+            "c2lzdGVuY2UuU2l0dWF0aW9uQ29tcGxleFNlZWRsaW5nRGF0YRIgChhmaWx0",
+            "ZXJfcmVxdWVzdGluZ19zaW1faWQYDyABKAYSSQoRZ29hbF90cmFja2VyX2Rh",
+            "dGEYECABKAsyLi5FQS5TaW1zNC5QZXJzaXN0ZW5jZS5TaXR1YXRpb25Hb2Fs",
+            "VHJhY2tlckRhdGESEgoKc3RhcnRfdGltZRgRIAEoBBIbChNhY3RpdmVfaG91",
+            "c2Vob2xkX2lkGBIgASgGEhcKD3Njb3JpbmdfZW5hYmxlZBgTIAEoCCKGAQoQ",
+            "QWxsU2l0dWF0aW9uRGF0YRI2CgVzZWVkcxgBIAMoCzInLkVBLlNpbXM0LlBl",
+            "cnNpc3RlbmNlLlNpdHVhdGlvblNlZWREYXRhEhoKEmxlYXZlX3NpdHVhdGlv",
+            "bl9pZBgCIAEoBhIeChZsZWF2ZV9ub3dfc2l0dWF0aW9uX2lkGAMgASgGIkYK",
+            "CVZlbnVlRGF0YRIfChdiYWNrZ3JvdW5kX3NpdHVhdGlvbl9pZBgBIAEoBhIY",
+            "ChBzcGVjaWFsX2V2ZW50X2lkGAIgASgGIpQBChNJbnRlcmFjdGlvblNhdmVE",
+            "YXRhEhMKC2ludGVyYWN0aW9uGAEgAigGEhEKCXRhcmdldF9pZBgCIAEoBhIO",
+            "CgZzb3VyY2UYAyABKA0SEAoIcHJpb3JpdHkYBCABKA0SHwoXdGFyZ2V0X3Bh",
+            "cnRfZ3JvdXBfaW5kZXgYBSABKA0SEgoKc3RhcnRfdGltZRgGIAEoBCK6AQoY",
+            "VHJhbnNpdGlvbmluZ0ludGVyYWN0aW9uEkgKFWJhc2VfaW50ZXJhY3Rpb25f",
+            "ZGF0YRgBIAEoCzIpLkVBLlNpbXM0LlBlcnNpc3RlbmNlLkludGVyYWN0aW9u",
+            "U2F2ZURhdGESGwoTcG9zdHVyZV9hc3BlY3RfYm9keRgCIAEoBhIaChJwb3N0",
+            "dXJlX2NhcnJ5X2xlZnQYAyABKAYSGwoTcG9zdHVyZV9jYXJyeV9yaWdodBgE",
+            "IAEoBiL3AQoZU3VwZXJJbnRlcmFjdGlvblNhdmVTdGF0ZRI/CgxpbnRlcmFj",
+            "dGlvbnMYASADKAsyKS5FQS5TaW1zNC5QZXJzaXN0ZW5jZS5JbnRlcmFjdGlv",
+            "blNhdmVEYXRhElEKGXRyYW5zaXRpb25pbmdfaW50ZXJhY3Rpb24YAiABKAsy",
+            "Li5FQS5TaW1zNC5QZXJzaXN0ZW5jZS5UcmFuc2l0aW9uaW5nSW50ZXJhY3Rp",
+            "b24SRgoTcXVldWVkX2ludGVyYWN0aW9ucxgDIAMoCzIpLkVBLlNpbXM0LlBl",
+            "cnNpc3RlbmNlLkludGVyYWN0aW9uU2F2ZURhdGEiewoNV29ybGRMb2NhdGlv",
+            "bhIJCgF4GAEgASgCEgkKAXkYAiABKAISCQoBehgDIAEoAhINCgVyb3RfeBgE",
+            "IAEoAhINCgVyb3RfeRgFIAEoAhINCgVyb3RfehgGIAEoAhINCgVyb3RfdxgH",
+            "IAEoAhINCgVsZXZlbBgIIAEoDSJmCg1ab25lVGltZVN0YW1wEhgKEGdhbWVf",
+            "dGltZV9leHBpcmUYASABKAYSHwoXdGltZV9zaW1faW5mb193YXNfc2F2ZWQY",
+            "AiABKAYSGgoSdGltZV9zaW1fd2FzX3NhdmVkGAMgASgGIjgKDldoaW1UYXJn",
+            "ZXRQYWlyEhMKC3doaW1fZ3VpZDY0GAEgASgGEhEKCXRhcmdldF9pZBgCIAEo",
+            "BiI+Cg9XaGltV2hpbXNldFBhaXISEwoLd2hpbV9ndWlkNjQYASABKAYSFgoO",
+            "d2hpbXNldF9ndWlkNjQYAiABKAYi0wEKEldoaW1zZXRUcmFja2VyRGF0YRI7",
+            "Cgp3aGltX2dvYWxzGAEgAygLMicuRUEuU2ltczQuUGVyc2lzdGVuY2UuU2l0",
+            "dWF0aW9uR29hbERhdGESPgoQd2hpbXNfdG9fdGFyZ2V0cxgCIAMoCzIkLkVB",
+            "LlNpbXM0LlBlcnNpc3RlbmNlLldoaW1UYXJnZXRQYWlyEkAKEXdoaW1zX3Rv",
+            "X3doaW1zZXRzGAMgAygLMiUuRUEuU2ltczQuUGVyc2lzdGVuY2UuV2hpbVdo",
+            "aW1zZXRQYWlyIj8KDkF3YXlBY3Rpb25EYXRhEhYKDmF3YXlfYWN0aW9uX2lk",
+            "GAEgASgGEhUKDXRhcmdldF9zaW1faWQYAiABKAYiUgoVQXdheUFjdGlvblRy",
+            "YWNrZXJEYXRhEjkKC2F3YXlfYWN0aW9uGAEgASgLMiQuRUEuU2ltczQuUGVy",
+            "c2lzdGVuY2UuQXdheUFjdGlvbkRhdGEigQYKD0dhbWVwbGF5U2ltRGF0YRI1",
+            "Cghsb2NhdGlvbhgBIAEoCzIjLkVBLlNpbXM0LlBlcnNpc3RlbmNlLldvcmxk",
+            "TG9jYXRpb24SFwoPaW52ZW50b3J5X3ZhbHVlGAIgASgEEjwKD3pvbmVfdGlt",
+            "ZV9zdGFtcBgEIAEoCzIjLkVBLlNpbXM0LlBlcnNpc3RlbmNlLlpvbmVUaW1l",
+            "U3RhbXASHQoVYWRkaXRpb25hbF9ib251c19kYXlzGAUgASgEEkoKEWludGVy",
+            "YWN0aW9uX3N0YXRlGAYgASgLMi8uRUEuU2ltczQuUGVyc2lzdGVuY2UuU3Vw",
+            "ZXJJbnRlcmFjdGlvblNhdmVTdGF0ZRISCgp3aGltX2J1Y2tzGAcgASgNEhYK",
+            "DnNwYXduX3BvaW50X2lkGAggASgGEhgKDHNwYXduZXJfdGFncxgJIAMoDUIC",
+            "EAESGgoSc3Bhd25fcG9pbnRfb3B0aW9uGAogASgNEj4KDHdoaW1fdHJhY2tl",
+            "chgLIAEoCzIoLkVBLlNpbXM0LlBlcnNpc3RlbmNlLldoaW1zZXRUcmFja2Vy",
+            "RGF0YRI9Cg9jb2xsZWN0aW9uX2RhdGEYDCADKAsyJC5FQS5TaW1zNC5QZXJz",
+            "aXN0ZW5jZS5Db2xsZWN0aW9uRGF0YRIdChFidWlsZF9idXlfdW5sb2NrcxgN",
+            "IAMoBEICEAESSAoTYXdheV9hY3Rpb25fdHJhY2tlchgOIAEoCzIrLkVBLlNp",
+            "bXM0LlBlcnNpc3RlbmNlLkF3YXlBY3Rpb25UcmFja2VyRGF0YRIfChRzZXJp",
+            "YWxpemF0aW9uX29wdGlvbhgPIAEoDToBMBIVCgp0aW1lX2FsaXZlGBAgASgE",
+            "OgEwEhcKD2NyZWF0aW9uX3NvdXJjZRgRIAEoCRJAChVidWlsZF9idXlfdW5s",
+            "b2NrX2xpc3QYEiABKAsyIS5FQS5TaW1zNC5OZXR3b3JrLlJlc291cmNlS2V5",
+            "TGlzdBIYChBvbGRfaG91c2Vob2xkX2lkGBMgASgG"));
+      // FileDescriptor.FromGeneratedCode builds the descriptor from the serialized bytes and links
+      // it against the dependency descriptors passed in the second argument. Those dependencies
+      // must be the files that this schema imports, so that cross-file message types such as
+      // ResourceKeyList, Vector3 and UiDialogMessage can be resolved.
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::DRASANEX.Sims4.Network.ResourceKeyReflection.Descriptor, global::SimObjectAttributesReflection.Descriptor, global::DRASANEX.Sims4.Network.DialogReflection.Descriptor, global::DRASANEX.Sims4.Network.MathReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.ZoneBedInfoData), global::DRASANEX.Sims4.Persistence.ZoneBedInfoData.Parser, new[]{ "NumBeds", "DoubleBedExist", "KidBedExist", "AlternativeSleepingSpots" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.GameplayZoneData), global::DRASANEX.Sims4.Persistence.GameplayZoneData.Parser, new[]{ "GameTime", "ClockSpeedMode", "SituationsData", "VenueData", "ActiveHouseholdIdOnSave", "LotOwnerHouseholdIdOnSave", "VenueTypeIdOnSave", "BedInfoData", "CommodityTracker", "StatisticsTracker", "SkillTracker" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.GameplayHouseholdData), global::DRASANEX.Sims4.Persistence.GameplayHouseholdData.Parser, new[]{ "CheatsEnabled", "OwnedObjectCount", "ServiceNpcRecords", "DelinquentUtilities", "CanDeliverBill", "CurrentPaymentOwed", "BillTimer", "ShutoffTimer", "WarningTimer", "AdditionalBillCosts", "CollectionData", "PutBillInHiddenInventory", "BillableHouseholdValue", "HighestEarnedSituationMedals", "BuildBuyUnlocks", "SituationScoringEnabled", "BuildBuyUnlockList" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SituationEarnedMedals), global::DRASANEX.Sims4.Persistence.SituationEarnedMedals.Parser, new[]{ "SituationId", "Medal" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.CollectionData), global::DRASANEX.Sims4.Persistence.CollectionData.Parser, new[]{ "CollectibleDefId", "CollectionId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.ServiceNpcRecord), global::DRASANEX.Sims4.Persistence.ServiceNpcRecord.Parser, new[]{ "ServiceType", "PreferredSimIds", "FiredSimIds", "Hired", "TimeLastStartedService", "Recurring", "TimeLastFinishedService", "UserSpecifiedDataId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.AdditionalBillCost), global::DRASANEX.Sims4.Persistence.AdditionalBillCost.Parser, new[]{ "BillSource", "Cost" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.GameplaySaveSlotData), global::DRASANEX.Sims4.Persistence.GameplaySaveSlotData.Parser, new[]{ "WorldGameTime", "TravelSituationSeed", "CameraData", "IsPhoneSilenced", "CareerChoicesSeed", "EnableAutogenerationSameSexPreference" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.GameplayCameraData), global::DRASANEX.Sims4.Persistence.GameplayCameraData.Parser, new[]{ "TargetId", "TargetPosition", "CameraPosition", "FollowMode", "ZoneId", "HouseholdId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.GameplayNeighborhoodData), global::DRASANEX.Sims4.Persistence.GameplayNeighborhoodData.Parser, new[]{ "NpcPopulationState" }, null, new[]{ typeof(global::DRASANEX.Sims4.Persistence.GameplayNeighborhoodData.Types.NpcPopulationState) }, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.GameplayAccountData), global::DRASANEX.Sims4.Persistence.GameplayAccountData.Parser, new[]{ "AchievementData", "GameplayOptions", "GameNotification" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.AccountEventDataTracker), global::DRASANEX.Sims4.Persistence.AccountEventDataTracker.Parser, new[]{ "MilestonesCompleted", "ObjectivesCompleted", "Data" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.GameplayOptions), global::DRASANEX.Sims4.Persistence.GameplayOptions.Parser, new[]{ "AutonomyLevel", "SelectedSimAutonomyEnabled", "SimLifeSpan", "AgingEnabled", "LessonsEnabled", "TutorialSituationEnabled", "ResetLessons", "AllowAging", "UnplayedAgingEnabled", "NpcPopulationEnabled" }, null, new[]{ typeof(global::DRASANEX.Sims4.Persistence.GameplayOptions.Types.AutonomyLevel), typeof(global::DRASANEX.Sims4.Persistence.GameplayOptions.Types.SimLifeSpan), typeof(global::DRASANEX.Sims4.Persistence.GameplayOptions.Types.SimAgeEnabled) }, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SituationGoalData), global::DRASANEX.Sims4.Persistence.SituationGoalData.Parser, new[]{ "GoalTypeId", "ActorId", "Count", "Completed", "ChainId", "CustomData" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SituationGoalChainData), global::DRASANEX.Sims4.Persistence.SituationGoalChainData.Parser, new[]{ "StartingGoalSetTypeId", "ChosenGoalSetTypeId", "ChainId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SituationGoalTrackerData), global::DRASANEX.Sims4.Persistence.SituationGoalTrackerData.Parser, new[]{ "HasOfferedGoals", "InheritedTargetId", "Chains", "MinorGoals", "MainGoal" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SituationAssignmentData), global::DRASANEX.Sims4.Persistence.SituationAssignmentData.Parser, new[]{ "SimId", "JobTypeId", "Purpose", "RoleStateTypeId", "SpawningOption", "RequestPriority", "ExpectationPreference", "AcceptAlternateSim", "CommonBlacklistCategories" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SituationSimpleSeedlingData), global::DRASANEX.Sims4.Persistence.SituationSimpleSeedlingData.Parser, new[]{ "PhaseIndex", "RemainingPhaseTime" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SituationComplexSeedlingData), global::DRASANEX.Sims4.Persistence.SituationComplexSeedlingData.Parser, new[]{ "SituationCustomData", "StateCustomData" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SituationJobAndRoleState), global::DRASANEX.Sims4.Persistence.SituationJobAndRoleState.Parser, new[]{ "JobTypeId", "RoleStateTypeId", "EmotionalLootActionsTypeId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SituationSeedData), global::DRASANEX.Sims4.Persistence.SituationSeedData.Parser, new[]{ "SituationTypeId", "SituationId", "SeedPurpose", "InviteOnly", "HostSimId", "Assignments", "UserFacing", "Duration", "ZoneId", "JobsAndRoleStates", "CreateTime", "Score", "SimpleData", "ComplexData", "FilterRequestingSimId", "GoalTrackerData", "StartTime", "ActiveHouseholdId", "ScoringEnabled" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.AllSituationData), global::DRASANEX.Sims4.Persistence.AllSituationData.Parser, new[]{ "Seeds", "LeaveSituationId", "LeaveNowSituationId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.VenueData), global::DRASANEX.Sims4.Persistence.VenueData.Parser, new[]{ "BackgroundSituationId", "SpecialEventId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.InteractionSaveData), global::DRASANEX.Sims4.Persistence.InteractionSaveData.Parser, new[]{ "Interaction", "TargetId", "Source", "Priority", "TargetPartGroupIndex", "StartTime" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.TransitioningInteraction), global::DRASANEX.Sims4.Persistence.TransitioningInteraction.Parser, new[]{ "BaseInteractionData", "PostureAspectBody", "PostureCarryLeft", "PostureCarryRight" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.SuperInteractionSaveState), global::DRASANEX.Sims4.Persistence.SuperInteractionSaveState.Parser, new[]{ "Interactions", "TransitioningInteraction", "QueuedInteractions" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.WorldLocation), global::DRASANEX.Sims4.Persistence.WorldLocation.Parser, new[]{ "X", "Y", "Z", "RotX", "RotY", "RotZ", "RotW", "Level" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.ZoneTimeStamp), global::DRASANEX.Sims4.Persistence.ZoneTimeStamp.Parser, new[]{ "GameTimeExpire", "TimeSimInfoWasSaved", "TimeSimWasSaved" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.WhimTargetPair), global::DRASANEX.Sims4.Persistence.WhimTargetPair.Parser, new[]{ "WhimGuid64", "TargetId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.WhimWhimsetPair), global::DRASANEX.Sims4.Persistence.WhimWhimsetPair.Parser, new[]{ "WhimGuid64", "WhimsetGuid64" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.WhimsetTrackerData), global::DRASANEX.Sims4.Persistence.WhimsetTrackerData.Parser, new[]{ "WhimGoals", "WhimsToTargets", "WhimsToWhimsets" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.AwayActionData), global::DRASANEX.Sims4.Persistence.AwayActionData.Parser, new[]{ "AwayActionId", "TargetSimId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.AwayActionTrackerData), global::DRASANEX.Sims4.Persistence.AwayActionTrackerData.Parser, new[]{ "AwayAction" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.GameplaySimData), global::DRASANEX.Sims4.Persistence.GameplaySimData.Parser, new[]{ "Location", "InventoryValue", "ZoneTimeStamp", "AdditionalBonusDays", "InteractionState", "WhimBucks", "SpawnPointId", "SpawnerTags", "SpawnPointOption", "WhimTracker", "CollectionData", "BuildBuyUnlocks", "AwayActionTracker", "SerializationOption", "TimeAlive", "CreationSource", "BuildBuyUnlockList", "OldHouseholdId" }, null, null, null, null)
+          }));
+    }
+    #endregion
+  }
+}
+
+#endregion Designer generated code
