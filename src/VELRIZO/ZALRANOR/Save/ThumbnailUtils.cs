@@ -70,9 +70,7 @@ namespace VELRIZO.ZALRANOR.Save
 					using (var webmStream = new System.IO.MemoryStream(s.ReadBytes(webmSize)))
 					using (var webm = new System.Drawing.Bitmap(webmStream))
 					{
-						var result = dds.Clone(
-							new System.Drawing.Rectangle(0, 0, dds.Width, dds.Height),
-							System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+						var result = new System.Drawing.Bitmap(dds);
 
 						var resultData = result.LockBits(
 							new System.Drawing.Rectangle(0, 0, result.Width, result.Height),
