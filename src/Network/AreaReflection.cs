@@ -66,7 +66,7 @@ namespace DRASANEX.Sims4.Network {
       // schema imports those files; their static initializers run first, so the message types this
       // schema references from them resolve while this descriptor is built.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::DRASANEX.Sims4.Network.S4CommonReflection.Descriptor, global::DRASANEX.Sims4.Network.LocalizationReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::DRASANEX.Sims4.S4CommonReflection.Descriptor, global::DRASANEX.Sims4.Network.LocalizationReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DRASANEX.Sims4.Network.SocialNotificationType), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Network.ZoneConnectedLotVersionData), global::DRASANEX.Sims4.Network.ZoneConnectedLotVersionData.Parser, new[]{ "LotID", "Version" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Network.ConnectedNeighborhoodLot), global::DRASANEX.Sims4.Network.ConnectedNeighborhoodLot.Parser, new[]{ "LotId", "ZoneInstanceId" }, null, null, null),

@@ -8,7 +8,7 @@ namespace DRASANEX.Sims4.Network {
   ///  Message representing a Collectible item
   /// -------------------------------------------------------------------------------------------------
   /// </summary>
-  public sealed class CollectibleItemUpdate : pb::IMessage<CollectibleItemUpdate> {
+  public sealed class CollectibleItemUpdate : pb::IMessage<CollectibleItemUpdate>, pb::IBufferMessage {
     /// <summary>
     /// Each parsed instance starts empty and is filled by InternalMergeFrom.
     /// </summary>

@@ -9,7 +9,7 @@ namespace DRASANEX.Sims4.Network {
   ///  Message representing a command to open an inventory.
   /// -------------------------------------------------------------------------------------------------
   /// </summary>
-  public sealed class OpenInventory : pb::IMessage<OpenInventory> {
+  public sealed class OpenInventory : pb::IMessage<OpenInventory>, pb::IBufferMessage {
     /// <summary>
     /// The parser creates each instance through the empty constructor, and parsing then fills it
     /// through InternalMergeFrom.

@@ -8,7 +8,7 @@ namespace DRASANEX.Sims4.Network {
   /// This message has no presence bits. Name counts as present when it is non-null, and Items is a
   /// list that is never null.
   /// </summary>
-  public sealed class ShowObjectInventory : pb::IMessage<ShowObjectInventory> {
+  public sealed class ShowObjectInventory : pb::IMessage<ShowObjectInventory>, pb::IBufferMessage {
     private static readonly pb::MessageParser<ShowObjectInventory> _parser = new pb::MessageParser<ShowObjectInventory>(() => new ShowObjectInventory());
     private pb::UnknownFieldSet _unknownFields;
 

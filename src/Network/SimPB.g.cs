@@ -41,9 +41,9 @@ namespace DRASANEX.Sims4.Network {
 
     /// <summary>Field number for the "instance_info" field.</summary>
     public const int InstanceInfoFieldNumber = 2;
-    private global::DRASANEX.Sims4.Network.GameInstanceInfoPB instanceInfo_;
+    private global::DRASANEX.Sims4.GameInstanceInfoPB instanceInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public global::DRASANEX.Sims4.Network.GameInstanceInfoPB InstanceInfo {
+    public global::DRASANEX.Sims4.GameInstanceInfoPB InstanceInfo {
       get { return instanceInfo_; }
       set {
         instanceInfo_ = value;
@@ -325,7 +325,7 @@ namespace DRASANEX.Sims4.Network {
       }
       if (other.instanceInfo_ != null) {
         if (instanceInfo_ == null) {
-          InstanceInfo = new global::DRASANEX.Sims4.Network.GameInstanceInfoPB();
+          InstanceInfo = new global::DRASANEX.Sims4.GameInstanceInfoPB();
         }
         InstanceInfo.MergeFrom(other.InstanceInfo);
       }
@@ -369,7 +369,7 @@ namespace DRASANEX.Sims4.Network {
           }
           case 18: {
             if (instanceInfo_ == null) {
-              InstanceInfo = new global::DRASANEX.Sims4.Network.GameInstanceInfoPB();
+              InstanceInfo = new global::DRASANEX.Sims4.GameInstanceInfoPB();
             }
             input.ReadMessage(InstanceInfo);
             break;

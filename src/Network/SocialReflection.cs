@@ -168,7 +168,7 @@ namespace DRASANEX.Sims4.Network {
       // wrong, that shows up as an exception when the descriptor is built or as fields bound to
       // the wrong properties.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::DRASANEX.Sims4.Network.ConstsReflection.Descriptor, global::DRASANEX.Sims4.Chat.ChatReflection.Descriptor, global::DRASANEX.Sims4.Network.S4CommonReflection.Descriptor, global::DRASANEX.Sims4.Network.LocalizationReflection.Descriptor, global::DRASANEX.Sims4.Network.ExchangeReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::DRASANEX.Sims4.Network.ConstsReflection.Descriptor, global::DRASANEX.Sims4.Chat.ChatReflection.Descriptor, global::DRASANEX.Sims4.S4CommonReflection.Descriptor, global::DRASANEX.Sims4.Network.LocalizationReflection.Descriptor, global::DRASANEX.Sims4.Network.ExchangeReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DRASANEX.Sims4.Network.SocialFeedItemType), typeof(global::DRASANEX.Sims4.Network.SocialClusterMessageType), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Network.SocialFriendMsg), global::DRASANEX.Sims4.Network.SocialFriendMsg.Parser, new[]{ "SimId", "Nucleusid", "Note", "Prefix", "Persona", "CheatForce" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Network.SocialPersonaResponseMsg), global::DRASANEX.Sims4.Network.SocialPersonaResponseMsg.Parser, new[]{ "Personas" }, null, null, null),

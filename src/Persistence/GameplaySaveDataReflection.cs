@@ -215,7 +215,7 @@ namespace DRASANEX.Sims4.Persistence {
       // must be the files that this schema imports, so that cross-file message types such as
       // ResourceKeyList, Vector3 and UiDialogMessage can be resolved.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::DRASANEX.Sims4.Network.ResourceKeyReflection.Descriptor, global::SimObjectAttributesReflection.Descriptor, global::DRASANEX.Sims4.Network.DialogReflection.Descriptor, global::DRASANEX.Sims4.Network.MathReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::DRASANEX.Sims4.Network.ResourceKeyReflection.Descriptor, global::DRASANEX.Sims4.Persistence.SimObjectAttributesReflection.Descriptor, global::DRASANEX.Sims4.Network.DialogReflection.Descriptor, global::DRASANEX.Sims4.Network.MathReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.ZoneBedInfoData), global::DRASANEX.Sims4.Persistence.ZoneBedInfoData.Parser, new[]{ "NumBeds", "DoubleBedExist", "KidBedExist", "AlternativeSleepingSpots" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::DRASANEX.Sims4.Persistence.GameplayZoneData), global::DRASANEX.Sims4.Persistence.GameplayZoneData.Parser, new[]{ "GameTime", "ClockSpeedMode", "SituationsData", "VenueData", "ActiveHouseholdIdOnSave", "LotOwnerHouseholdIdOnSave", "VenueTypeIdOnSave", "BedInfoData", "CommodityTracker", "StatisticsTracker", "SkillTracker" }, null, null, null, null),

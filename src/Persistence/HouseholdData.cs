@@ -10,7 +10,7 @@ namespace DRASANEX.Sims4.Persistence
     /// One household record. Presence is tracked for every scalar field, so an unset field and a
     /// field set to its default are encoded differently: the unset one is omitted.
     /// </summary>
-    public sealed class HouseholdData : IMessage<HouseholdData>
+    public sealed class HouseholdData : IMessage<HouseholdData>, IBufferMessage
     {
         private readonly RepeatedField<ulong> casInventory_ = new RepeatedField<ulong>();
         private UnknownFieldSet _unknownFields;
