@@ -24,11 +24,9 @@ namespace VELRIZO.ZALRANOR.Interface
 
 			bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
 
-			// GetBuffer returns the stream's whole internal array, so the buffer can be longer
-			// than the PNG, with zero bytes after its end.
 			return new
 			{
-				buffer = ms.GetBuffer(),
+				buffer = ms.ToArray(),
 				height = bitmap.Height,
 				width = bitmap.Width,
 				slotName = save.SaveGameData.SaveSlot.SlotName,
