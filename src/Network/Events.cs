@@ -219,12 +219,12 @@ namespace DRASANEX.Sims4.Network
             _parser;
 
         /// <summary>
-        /// Index 10 is this message's position among the message types of the routing descriptor.
+        /// Index 9 is this message's position among the message types of the routing descriptor.
         /// It has to stay in step with that descriptor's order.
         /// </summary>
         [DebuggerNonUserCode]
         public static MessageDescriptor Descriptor =>
-            RoutingReflection.Descriptor.MessageTypes[10];
+            RoutingReflection.Descriptor.MessageTypes[9];
 
         [DebuggerNonUserCode]
         MessageDescriptor IMessage.Descriptor =>
@@ -418,12 +418,12 @@ namespace DRASANEX.Sims4.Network
             _parser;
 
         /// <summary>
-        /// Index 11 is this message's position in the routing descriptor's message types and must
+        /// Index 10 is this message's position in the routing descriptor's message types and must
         /// match its order.
         /// </summary>
         [DebuggerNonUserCode]
         public static MessageDescriptor Descriptor =>
-            RoutingReflection.Descriptor.MessageTypes[11];
+            RoutingReflection.Descriptor.MessageTypes[10];
 
         [DebuggerNonUserCode]
         MessageDescriptor IMessage.Descriptor =>
@@ -792,12 +792,12 @@ namespace DRASANEX.Sims4.Network
             _parser;
 
         /// <summary>
-        /// Index 12 is this message's position in the routing descriptor's message types and must
+        /// Index 11 is this message's position in the routing descriptor's message types and must
         /// match its order.
         /// </summary>
         [DebuggerNonUserCode]
         public static MessageDescriptor Descriptor =>
-            RoutingReflection.Descriptor.MessageTypes[12];
+            RoutingReflection.Descriptor.MessageTypes[11];
 
         [DebuggerNonUserCode]
         MessageDescriptor IMessage.Descriptor =>

@@ -29,7 +29,7 @@ namespace DRASANEX.Sims4.Network {
     public static pbr::MessageDescriptor Descriptor {
       // The index follows the order in which messages are declared in the animation descriptor, so
       // it must change if that order changes.
-      get { return global::DRASANEX.Sims4.Network.AnimationReflection.Descriptor.MessageTypes[3]; }
+      get { return global::DRASANEX.Sims4.Network.AnimationReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

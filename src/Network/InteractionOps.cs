@@ -31,7 +31,7 @@ namespace DRASANEX.Sims4.Network
 				// Index into the message list of InteractionOpsReflection's file descriptor. It
 				// has to match this message's position there, or reflection and JSON formatting
 				// describe the wrong type.
-				return InteractionOpsReflection.Descriptor.MessageTypes[2];
+				return InteractionOpsReflection.Descriptor.MessageTypes[1];
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace DRASANEX.Sims4.Network
 		{
 			get
 			{
-				return InteractionOpsReflection.Descriptor.MessageTypes[3];
+				return InteractionOpsReflection.Descriptor.MessageTypes[2];
 			}
 		}
 
@@ -942,7 +942,7 @@ namespace DRASANEX.Sims4.Network
 		{
 			get
 			{
-				return InteractionOpsReflection.Descriptor.MessageTypes[4];
+				return InteractionOpsReflection.Descriptor.MessageTypes[3];
 			}
 		}
 

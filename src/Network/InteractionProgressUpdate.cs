@@ -27,9 +27,9 @@ namespace DRASANEX.Sims4.Network {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 12 is this message's position in the InteractionOps descriptor's message list, so
+      // Index 6 is this message's position in the InteractionOps descriptor's message list, so
       // reordering messages there means changing this number.
-      get { return global::DRASANEX.Sims4.Network.InteractionOpsReflection.Descriptor.MessageTypes[12]; }
+      get { return global::DRASANEX.Sims4.Network.InteractionOpsReflection.Descriptor.MessageTypes[6]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

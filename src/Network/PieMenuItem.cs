@@ -25,9 +25,9 @@ public sealed class PieMenuItem : pb::IMessage<PieMenuItem>, pb::IBufferMessage 
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 1 ties this class to the second message type in the InteractionOps file descriptor, so
+    // Index 0 ties this class to the first message type in the InteractionOps file descriptor, so
     // it depends on the order of declarations there.
-    get { return global::DRASANEX.Sims4.Network.InteractionOpsReflection.Descriptor.MessageTypes[1]; }
+    get { return global::DRASANEX.Sims4.Network.InteractionOpsReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

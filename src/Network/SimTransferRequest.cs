@@ -26,9 +26,9 @@ namespace DRASANEX.Sims4.Network {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 13 is this message's position in the InteractionOps descriptor's message list, and
+      // Index 7 is this message's position in the InteractionOps descriptor's message list, and
       // it must follow any reordering there.
-      get { return global::DRASANEX.Sims4.Network.InteractionOpsReflection.Descriptor.MessageTypes[13]; }
+      get { return global::DRASANEX.Sims4.Network.InteractionOpsReflection.Descriptor.MessageTypes[7]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

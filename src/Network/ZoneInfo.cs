@@ -25,7 +25,7 @@ namespace DRASANEX.Sims4.Network {
     public static MessageDescriptor Descriptor {
       // This is an index into the message types of the descriptor. It must match this message's
       // position there, or reflection and JSON formatting use the wrong schema.
-      get { return InteractionOpsReflection.Descriptor.MessageTypes[10]; }
+      get { return InteractionOpsReflection.Descriptor.MessageTypes[4]; }
     }
 
     [DebuggerNonUserCode]
@@ -301,7 +301,7 @@ namespace DRASANEX.Sims4.Network {
     public static MessageDescriptor Descriptor {
       // This index must match this message's position in the descriptor's message types, as for
       // WorldZonesInfo.
-      get { return InteractionOpsReflection.Descriptor.MessageTypes[11]; }
+      get { return InteractionOpsReflection.Descriptor.MessageTypes[5]; }
     }
 
     [DebuggerNonUserCode]
