@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Gibbed.IO;
 
 namespace VELRIZO.ZALRANOR.Save
 {
@@ -18,20 +19,7 @@ namespace VELRIZO.ZALRANOR.Save
 
 		public byte[] ReadBytes(int count)
 		{
-			var data = new byte[count];
-			var read = 0;
-			while (read < count)
-			{
-				var n = _stream.Read(data, read, count - read);
-				if (n <= 0)
-				{
-					throw new EndOfStreamException();
-				}
-
-				read += n;
-			}
-
-			return data;
+			return _stream.ReadBytes(count);
 		}
 
 		public uint ReadUInt32(ByteOrder byteOrder = ByteOrder.LittleEndian)
