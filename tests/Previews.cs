@@ -24,13 +24,13 @@ public static class Previews
 	}
 
 	/// <summary>
-	/// Puts a PNG alpha image, one pixel per value left to right, into an APP4 segment after the
-	/// JFIF header: "ALFA", its big-endian length, then the PNG.
+	/// Puts a PNG alpha image of the given pixel format, one pixel per value left to right, into an
+	/// APP4 segment after the JFIF header: "ALFA", its big-endian length, then the PNG.
 	/// </summary>
-	public static byte[] WithAlpha(byte[] jpeg, params byte[] alpha)
+	public static byte[] WithAlpha(byte[] jpeg, PixelFormat format, params byte[] alpha)
 	{
 		byte[] png;
-		using (var image = new Bitmap(alpha.Length, 1, PixelFormat.Format32bppArgb))
+		using (var image = new Bitmap(alpha.Length, 1, format))
 		{
 			for (var x = 0; x < alpha.Length; x++)
 			{

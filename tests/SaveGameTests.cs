@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,7 +20,7 @@ public class SaveGameTests : IDisposable
 	[Fact]
 	public void GetSaveFileThumbnailGivesThePreviewAsPngWithTheSlot()
 	{
-		var preview = Previews.WithAlpha(Previews.Jpeg(4, 1, Color.FromArgb(200, 40, 40)), 0, 1, 128, 255);
+		var preview = Previews.WithAlpha(Previews.Jpeg(4, 1, Color.FromArgb(200, 40, 40)), PixelFormat.Format32bppArgb, 0, 1, 128, 255);
 		File.WriteAllBytes(_path, Packages.Build(
 			(13, Packages.SaveGameData("First slot", 0x1234567890ul), Packages.Storage.Zlib),
 			(20, preview, Packages.Storage.Stored)));

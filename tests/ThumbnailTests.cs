@@ -11,11 +11,12 @@ public class ThumbnailTests
 	private static readonly Color Red = Color.FromArgb(200, 40, 40);
 
 	[Theory]
-	[InlineData(false)]
-	[InlineData(true)]
-	public void MergesTheEmbeddedAlphaImage(bool wrapped)
+	[InlineData(false, PixelFormat.Format32bppArgb)]
+	[InlineData(true, PixelFormat.Format32bppArgb)]
+	[InlineData(false, PixelFormat.Format24bppRgb)]
+	public void MergesTheEmbeddedAlphaImage(bool wrapped, PixelFormat alphaFormat)
 	{
-		var preview = Previews.WithAlpha(Previews.Jpeg(4, 1, Red), 0, 1, 128, 255);
+		var preview = Previews.WithAlpha(Previews.Jpeg(5, 1, Red), alphaFormat, 0, 1, 128, 255, 128);
 		if (wrapped)
 		{
 			preview = Previews.Wrap(preview);
@@ -25,7 +26,7 @@ public class ThumbnailTests
 
 		Assert.Equal(PixelFormat.Format32bppArgb, bitmap.PixelFormat);
 		Assert.Equal(0, bitmap.GetPixel(0, 0).ToArgb());
-		Assert.Equal(new[] { 1, 128, 255 }, Enumerable.Range(1, 3).Select(x => (int)bitmap.GetPixel(x, 0).A));
+		Assert.Equal(new[] { 1, 128, 255, 128 }, Enumerable.Range(1, 4).Select(x => (int)bitmap.GetPixel(x, 0).A));
 		// At alpha 1 the colour is lost to premultiplication; the others keep it.
 		Previews.AssertNear(Red, bitmap.GetPixel(2, 0));
 		Previews.AssertNear(Red, bitmap.GetPixel(3, 0));

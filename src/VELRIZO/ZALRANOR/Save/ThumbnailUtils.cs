@@ -79,7 +79,7 @@ namespace VELRIZO.ZALRANOR.Save
 						var alphaData = webm.LockBits(
 							new System.Drawing.Rectangle(0, 0, webm.Width, webm.Height),
 							System.Drawing.Imaging.ImageLockMode.ReadOnly,
-							webm.PixelFormat);
+							System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 
 						// Only pixels present in both images are merged, so a smaller alpha image
 						// leaves the remaining pixels opaque.
