@@ -28,18 +28,18 @@ namespace VELRIZO.ZALRANOR.Save
 						unknown1[i] = reader.ReadUInt32();
 					}
 
-					var unknown2 = new byte[]
+					var mask = new byte[]
 					{
 						0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00
 					};
 
-					var encryptedData = reader.ReadBytes(length);
-					var rawData = new byte[encryptedData.Length];
+					var maskedData = reader.ReadBytes(length);
+					var rawData = new byte[maskedData.Length];
 
 					// The mask repeats every 8 bytes, so byte 9 uses mask entry 1 (9 % 8).
 					for (var i = 0; i < length; i++)
 					{
-						rawData[i] = (byte)(encryptedData[i] ^ unknown2[i % unknown2.Length]);
+						rawData[i] = (byte)(maskedData[i] ^ mask[i % mask.Length]);
 					}
 
 					data = rawData;
@@ -48,7 +48,7 @@ namespace VELRIZO.ZALRANOR.Save
 
 			using (var ms = new System.IO.MemoryStream(data))
 			{
-				using (var dds = new System.Drawing.Bitmap(ms))
+				using (var colourImage = new System.Drawing.Bitmap(ms))
 				{
 					// The stream is read again after the bitmap decoder used it, so its position
 					// must be reset before the header is skipped.
@@ -66,50 +66,50 @@ namespace VELRIZO.ZALRANOR.Save
 
 					// The embedded alpha image's length is stored big-endian, unlike the
 					// little-endian reads above.
-					var webmSize = s.ReadInt32(ByteOrder.BigEndian);
-					using (var webmStream = new System.IO.MemoryStream(s.ReadBytes(webmSize)))
-					using (var webm = new System.Drawing.Bitmap(webmStream))
+					var alphaSize = s.ReadInt32(ByteOrder.BigEndian);
+					using (var alphaStream = new System.IO.MemoryStream(s.ReadBytes(alphaSize)))
+					using (var alphaImage = new System.Drawing.Bitmap(alphaStream))
 					{
-						var result = new System.Drawing.Bitmap(dds);
+						var result = new System.Drawing.Bitmap(colourImage);
 
 						var resultData = result.LockBits(
 							new System.Drawing.Rectangle(0, 0, result.Width, result.Height),
 							System.Drawing.Imaging.ImageLockMode.WriteOnly,
 							result.PixelFormat);
-						var alphaData = webm.LockBits(
-							new System.Drawing.Rectangle(0, 0, webm.Width, webm.Height),
+						var alphaData = alphaImage.LockBits(
+							new System.Drawing.Rectangle(0, 0, alphaImage.Width, alphaImage.Height),
 							System.Drawing.Imaging.ImageLockMode.ReadOnly,
 							System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 
 						// Only pixels present in both images are merged, so a smaller alpha image
 						// leaves the remaining pixels opaque.
-						var size = Math.Min(result.Width * result.Height, webm.Width * webm.Height);
+						var size = Math.Min(result.Width * result.Height, alphaImage.Width * alphaImage.Height);
 						var alphaLength = (long)Math.Abs(alphaData.Stride) * alphaData.Height;
 						for (var i = 0; i < size; i++)
 						{
 							// Both locked buffers are read at 4 bytes per pixel with no stride
 							// handling, so each row is assumed to be tightly packed.
-							var index = (4 * i);
+							var index = 4 * i;
 							if (index + 1L > alphaLength)
 							{
 								break;
 							}
 
-							var byte0 = System.Runtime.InteropServices.Marshal.ReadByte(alphaData.Scan0 + (0 + index));
+							var alpha = System.Runtime.InteropServices.Marshal.ReadByte(alphaData.Scan0 + index);
 							// Alpha is taken from the first byte of each alpha pixel. Zero clears
 							// the whole result pixel, values from 1 to 254 replace only its alpha
 							// byte, and 255 leaves the pixel unchanged.
-							if (byte0 == 0x00)
+							if (alpha == 0x00)
 							{
-								System.Runtime.InteropServices.Marshal.WriteInt32(resultData.Scan0 + (0 + index), 0);
+								System.Runtime.InteropServices.Marshal.WriteInt32(resultData.Scan0 + index, 0);
 							}
-							else if (byte0 < 0xFF)
+							else if (alpha < 0xFF)
 							{
-								System.Runtime.InteropServices.Marshal.WriteByte(resultData.Scan0 + (3 + index), byte0);
+								System.Runtime.InteropServices.Marshal.WriteByte(resultData.Scan0 + (3 + index), alpha);
 							}
 						}
 
-						webm.UnlockBits(alphaData);
+						alphaImage.UnlockBits(alphaData);
 						result.UnlockBits(resultData);
 
 						return result;
